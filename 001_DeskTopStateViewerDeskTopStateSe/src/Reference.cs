@@ -136,6 +136,7 @@ namespace DeskTopStateViewer.DeskTopStateService {
         
         private global::System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> closeCompletedHandler;
         
+#if NETFRAMEWORK
         public DeskTopStateServiceClient(System.ServiceModel.InstanceContext callbackInstance) : 
                 base(callbackInstance) {
         }
@@ -151,11 +152,13 @@ namespace DeskTopStateViewer.DeskTopStateService {
         public DeskTopStateServiceClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(callbackInstance, endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public DeskTopStateServiceClient(System.ServiceModel.InstanceContext callbackInstance, System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(callbackInstance, binding, remoteAddress) {
         }
         
+#if NETFRAMEWORK
         public DeskTopStateServiceClient(string endpointConfigurationName) : 
                 this(new DeskTopStateServiceClientCallback(), endpointConfigurationName) {
         }
@@ -165,6 +168,7 @@ namespace DeskTopStateViewer.DeskTopStateService {
             this.useGeneratedCallback = true;
             callbackImpl.Initialize(this);
         }
+#endif
         
         public DeskTopStateServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 this(new DeskTopStateServiceClientCallback(), binding, remoteAddress) {
@@ -176,6 +180,7 @@ namespace DeskTopStateViewer.DeskTopStateService {
             callbackImpl.Initialize(this);
         }
         
+#if NETFRAMEWORK
         public DeskTopStateServiceClient() : 
                 this(new DeskTopStateServiceClientCallback()) {
         }
@@ -185,6 +190,7 @@ namespace DeskTopStateViewer.DeskTopStateService {
             this.useGeneratedCallback = true;
             callbackImpl.Initialize(this);
         }
+#endif
         
         public System.Net.CookieContainer CookieContainer {
             get {
