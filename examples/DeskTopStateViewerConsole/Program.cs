@@ -10,10 +10,10 @@ namespace DeskTopStateViewerConsole
     {
         static void Main(string[] args)
         {
-            DeskTopStateType type;
-            if (args.Length < 2 || Array.IndexOf(Enum.GetNames(typeof(DeskTopStateType)), args[1]) < 0 || !Enum.TryParse(args[1], out type))
+            string[] names = Enum.GetNames(typeof(DeskTopStateType));
+            if (args.Length < 2 || Array.IndexOf(names, args[1]) < 0)
             {
-                Console.WriteLine("usage: ID STATE [ADDRESS], where STATE is one of " + string.Join(", ", Enum.GetNames(typeof(DeskTopStateType))));
+                Console.WriteLine("usage: ID STATE [ADDRESS], where STATE is one of " + string.Join(", ", names));
                 return;
             }
             string address = args.Length > 2 ? args[2] : "net.tcp://localhost:8733/DeskTopStateService";
@@ -29,7 +29,7 @@ namespace DeskTopStateViewerConsole
                 if (e.Error != null)
                     Console.WriteLine("SetState failed: " + e.Error.Message);
             };
-            client.SetStateAsync(args[0], type);
+            client.SetStateAsync(args[0], (DeskTopStateType)Enum.Parse(typeof(DeskTopStateType), args[1]));
             Console.WriteLine("Press Enter to close.");
             Console.ReadLine();
             var closed = new ManualResetEventSlim();
