@@ -1,3 +1,4 @@
+using System;
 using System.ServiceModel;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,47 +38,57 @@ namespace DeskTopStateManager
 
         public void SetState(string id, DeskTopStateType type)
         {
-            string FileName = HostingEnvironment.ApplicationPhysicalPath + @"App_Data\DeskTopStates.xml";
-            var document = XElement.Load(FileName);
-            var setResult = from n
-                            in document.Elements().Where(n => n.Element("ID").Value == id.ToString())
-                            select n.Element("State");
-            bool judge = false;
-            XElement state;
-            foreach (XElement set in setResult)
+            lock (users)
             {
-                state = set;
-                state.SetValue(type);
-                judge = true;
-                break;
+                string FileName = HostingEnvironment.ApplicationPhysicalPath + @"App_Data\DeskTopStates.xml";
+                var document = XElement.Load(FileName);
+                var setResult = from n
+                                in document.Elements().Where(n => n.Element("ID").Value == id.ToString())
+                                select n.Element("State");
+                bool judge = false;
+                XElement state;
+                foreach (XElement set in setResult)
+                {
+                    state = set;
+                    state.SetValue(type);
+                    judge = true;
+                    break;
+                }
+                if (!judge)
+                {
+                    var _ID = new XElement("ID", id.ToString());
+                    state = new XElement("State", type);
+                    var deskTopState = new XElement("DeskTopState");
+                    deskTopState.Add(_ID);
+                    deskTopState.Add(state);
+                    document.Add(deskTopState);
+                }
+                document.Save(FileName);
+                var setAnno = from n
+                     in XElement.Load(FileName).Elements().Where(n => n.Element("ID").Value != "")
+                              select new DeskTopStateSet()
+                              {
+                                  ID = n.Element("ID").Value,
+                                  State = n.Element("State").Value
+                              };
+                var user = OperationContext.Current.GetCallbackChannel<IDeskTopStateReceiver>();
+                if (!users.Contains(user))
+                    users.Add(user);
+                announcements(setAnno);
             }
-            if (!judge)
-            {
-                var _ID = new XElement("ID", id.ToString());
-                state = new XElement("State", type);
-                var deskTopState = new XElement("DeskTopState");
-                deskTopState.Add(_ID);
-                deskTopState.Add(state);
-                document.Add(deskTopState);
-            }
-            document.Save(FileName);
-            var setAnno = from n
-                 in XElement.Load(FileName).Elements().Where(n => n.Element("ID").Value != "")
-                          select new DeskTopStateSet()
-                          {
-                              ID = n.Element("ID").Value,
-                              State = n.Element("State").Value
-                          };
-            var user = OperationContext.Current.GetCallbackChannel<IDeskTopStateReceiver>();
-            if (!users.Contains(user))
-                users.Add(user);
-            announcements(setAnno);
         }
         private void announcements(IEnumerable<DeskTopStateSet> states)
         {
-            foreach (var user in users)
+            foreach (var user in users.ToArray())
             {
-                user.GetState(states);
+                try
+                {
+                    user.GetState(states);
+                }
+                catch (Exception e) when (e is CommunicationException || e is ObjectDisposedException)
+                {
+                    users.Remove(user);
+                }
             }
         }
     }

@@ -53,8 +53,28 @@ namespace DeskTopState.Tests
             second.SetStateAsync("2", DeskTopStateType.Out);
             Assert.Equal("1=On 2=Out", await Host.Next(secondLists));
             Assert.Equal("1=On 2=Out", await Host.Next(firstLists));
-            first.Abort();
+            first.Close();
+            var (third, thirdLists) = host.Viewer();
+            third.SetStateAsync("3", DeskTopStateType.Leave);
+            Assert.Equal("1=On 2=Out 3=Leave", await Host.Next(secondLists));
+            Assert.Equal("1=On 2=Out 3=Leave", await Host.Next(thirdLists));
             second.Abort();
+            third.Abort();
+        }
+
+        [Fact]
+        public async Task CallersAtTheSameTimeLoseNoState()
+        {
+            using var host = new Host();
+            var viewers = Enumerable.Range(0, 8).Select(i => host.Viewer()).ToArray();
+            for (int i = 0; i < viewers.Length; i++)
+                viewers[i].Item1.SetStateAsync(i.ToString(), DeskTopStateType.On);
+            foreach (var (viewer, lists) in viewers)
+            {
+                while ((await Host.Next(lists)).Split(' ').Length < viewers.Length) { }
+                viewer.Abort();
+            }
+            Assert.Equal(viewers.Length, Stored(host).Length);
         }
     }
 }
