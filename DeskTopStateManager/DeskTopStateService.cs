@@ -29,11 +29,11 @@ namespace DeskTopStateManager
         [DataContract(Name = "DeskTopStateSet")]
         public class DeskTopStateSet
         {
-             [DataMember(Name = "ID")]
+            [DataMember(Name = "ID")]
             public string ID { get; set; }
 
-             [DataMember(Name = "State")]
-             public string State { get; set; }
+            [DataMember(Name = "State")]
+            public string State { get; set; }
         }
 
         public void SetState(string id, DeskTopStateType type)
@@ -45,19 +45,17 @@ namespace DeskTopStateManager
                 var setResult = from n
                                 in document.Elements().Where(n => n.Element("ID").Value == id.ToString())
                                 select n.Element("State");
-                bool judge = false;
-                XElement state;
+                bool found = false;
                 foreach (XElement set in setResult)
                 {
-                    state = set;
-                    state.SetValue(type);
-                    judge = true;
+                    set.SetValue(type);
+                    found = true;
                     break;
                 }
-                if (!judge)
+                if (!found)
                 {
                     var _ID = new XElement("ID", id.ToString());
-                    state = new XElement("State", type);
+                    var state = new XElement("State", type);
                     var deskTopState = new XElement("DeskTopState");
                     deskTopState.Add(_ID);
                     deskTopState.Add(state);
